@@ -1,6 +1,9 @@
 using UnityEngine;
 
 public partial class Movie : MonoBehaviour {
+	public MovieTexture movTexture;
+	private float flickerInterval, deltaSum;
+
 	private void Start() {
 		GetComponent<Renderer>().material.mainTexture = movTexture;
 		movTexture.Play(); //Start playing the movie texture
