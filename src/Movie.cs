@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class Movie : MonoBehaviour {
+public class Movie : MonoBehaviour {
 	public MovieTexture movTexture;
 	private float flickerInterval, deltaSum;
 
